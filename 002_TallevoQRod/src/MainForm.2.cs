@@ -96,7 +96,7 @@ namespace Tallevo.QRod
 					// if it's not a qrd file then report it
 				catch
 				{
-					MessageBox.Show(  this, TallevoResourceManager.GetInstance().GetString("FileOpenError"), "",
+					MessageBox.Show(  this, QRodEngineResourceManager.GetInstance().GetString("FileOpenError"), "",
 						MessageBoxButtons.OK,
 						MessageBoxIcon.Warning,
 						MessageBoxDefaultButton.Button1);
@@ -271,7 +271,7 @@ namespace Tallevo.QRod
 			_inputs.TubingID = Data.QRodDataSet.Tubing.FindByKey(tKey).TubingID; 
 			_inputs.RodGrade=  cmbRodGrade.Text;
 			_inputs.RodNumber= Int32.Parse(cmbRodNumber.Text);
-			_inputs.RodType= rbFGlassSteelRods.Checked ? RodType.FGlassSteel : RodType.SteelOnly;
+			_inputs.RodType= rbFGlassSteelRods.Checked ? RodType.FiberglassAndSteel : RodType.Steel;
 			_inputs.SteelSizeIndex= cmbSteelSize.SelectedIndex;
 			_inputs.StrokeLength = Double.Parse(cmbStrokeLen.Text);
 			_inputs.StrokeRate = Double.Parse(txtStrokeRate.Text);
@@ -282,7 +282,7 @@ namespace Tallevo.QRod
 
 		private void AssignSettings()
 		{
-			_settings.PressureType = rbPip.Checked ? PressureType.PIPFactor : PressureType.Pressure;
+			_settings.PressureType = rbPip.Checked ? PressureType.PumpInletPressure : PressureType.PIResPressure;
 			_settings.CasingPressure = Double.Parse(txtCasingPressure.Text);
 			_settings.DampingFactor= Double.Parse(txtDampingFactor.Text);
 			_settings.ProductivityIndex = Double.Parse(txtProductivityIndex.Text);
@@ -331,7 +331,7 @@ namespace Tallevo.QRod
 			cmbTubingSize.ValueMember = "Key";
 
 			//initialize the user to defaults - all strings
-			txtTitle.Text = TallevoResourceManager.GetInstance().GetString("MyTestTitle");
+			txtTitle.Text = QRodEngineResourceManager.GetInstance().GetString("MyTestTitle");
 			cmbUnitType.Text = "CWConv";
 			cmbPumpDepth.Text = DisplayHelper.DoubleToFormattedString(5000.0,"N0");
 			cmbStrokeLen.Text = DisplayHelper.DoubleToFormattedString(100.0,"N0");
@@ -370,7 +370,6 @@ namespace Tallevo.QRod
 			string strPumpDiameter= _inputs.PumpDiameter.ToString("N3");
 			string strRodNumber= _inputs.RodNumber.ToString();
 			string strRodGrade= _inputs.RodGrade.ToString();
-			string strFglassSize= _inputs.FiberglassSizeIndex.ToString();
 			string strFglassPercent= _inputs.FiberglassPercent.ToString();
 			string strStrokeRate= _inputs.StrokeRate.ToString("N1");
 			string strTargetRate= _inputs.TargetRate.ToString("N0");
@@ -382,12 +381,13 @@ namespace Tallevo.QRod
 			cmbPumpDiameter.Text= strPumpDiameter;
 			cmbRodNumber.Text=strRodNumber;
 			cmbRodGrade.Text=strRodGrade;
-			cmbFglassSize.Text = strFglassSize;
+			cmbFglassSize.SelectedIndex = _inputs.FiberglassSizeIndex;
+			cmbSteelSize.SelectedIndex = _inputs.SteelSizeIndex;
 			cmbFglassPercent.Text= strFglassPercent;
 			cmbTubingSize.SelectedValue = _inputs.TubingKey;
 			chkAnchoredTubing.Checked= _inputs.AnchoredTubing;
-			rbFGlassSteelRods.Checked = _inputs.RodType == RodType.FGlassSteel;
-			rbSteelRods.Checked= _inputs.RodType == RodType.SteelOnly;
+			rbFGlassSteelRods.Checked = _inputs.RodType == RodType.FiberglassAndSteel;
+			rbSteelRods.Checked= _inputs.RodType == RodType.Steel;
 
 			if(rbSteelRods.Checked) 
 			{
@@ -435,8 +435,8 @@ namespace Tallevo.QRod
 
 			txtUnitEfficiency.Text =  (value.UnitEfficiency*100.0).ToString();
 
-			rbPip.Checked = value.PressureType == PressureType.PIPFactor;
-			rbResPress.Checked = value.PressureType== PressureType.Pressure;
+			rbPip.Checked = value.PressureType == PressureType.PumpInletPressure;
+			rbResPress.Checked = value.PressureType== PressureType.PIResPressure;
 			
 			//disable enable related controls
 			if (rbPip.Checked) 
@@ -465,7 +465,7 @@ namespace Tallevo.QRod
 			lblFullRate.Text = _outputs.FullBPD.ToString(strRate); 
 			lblRate.Text = _outputs.BPD.ToString(strRate);
 	
-			String sPumpEff = TallevoResourceManager.GetInstance().GetString("RateWithPumpEfficiencyOutput");
+			String sPumpEff = QRodEngineResourceManager.GetInstance().GetString("RateWithPumpEfficiencyOutput");
 			lblPumpEff.Text = String.Format(sPumpEff, _settings.PumpEfficiency);
 
 			lblRodTaper.Text = _outputs.RodTaper;
@@ -511,7 +511,7 @@ namespace Tallevo.QRod
 			double tempBuoyWt = Math.Round(_outputs.BouyWtRod);
 			lblSVLoad.Text =  tempBuoyWt.ToString("N0");
 			
-			if (_inputs.UnitType == UnitType.Hydraulic)
+			if (_inputs.UnitType == UnitType.AirBal)
 			{
 				lblAccumulatorPressure.Text = _outputs.AccumulatorPressure.ToString("N1");
 				panelAccPress.Visible = true;
@@ -523,13 +523,13 @@ namespace Tallevo.QRod
 			}
 
 			// fiberglass outputs
-			if(_inputs.RodType == RodType.FGlassSteel)
+			if(_inputs.RodType == RodType.FiberglassAndSteel)
 			{
-				lblMaxFGLoad.Text = _outputs.MaxFGLoad.ToString("N0");
-				lblMinFGLoad.Text = _outputs.MinFGLoad.ToString("N0");
-				lblMaxFGStress.Text = _outputs.MaxFGStress.ToString("N0");
-				lblMinFGStress.Text = _outputs.MinFGStress.ToString("N0");
-				lblFGLoad.Text = _outputs.FGLoading.ToString("N1");
+				lblMaxFGLoad.Text = _outputs.MaxFiberGlassLoad.ToString("N0");
+				lblMinFGLoad.Text = _outputs.MinFiberGlassLoad.ToString("N0");
+				lblMaxFGStress.Text = _outputs.MaxFiberGlassStress.ToString("N0");
+				lblMinFGStress.Text = _outputs.MinFiberGlassStress.ToString("N0");
+				lblFGLoad.Text = _outputs.FiberGlassLoad.ToString("N1");
 				panelFiberGlassOutputs.Visible = true;
 			}
 			else
@@ -569,8 +569,6 @@ namespace Tallevo.QRod
 				report.SetValue("lblFullRate", lblFullRate.Text);
 				report.SetValue("lblRate", lblRate.Text);
 				report.SetValue("lblRodTaper", lblRodTaper.Text);
-				report.SetValue("lblRodLoading", lblRodLoading.Text);
-
 				if (_outputs.Loading > 100.0) 
 				{
 					report.SetValue("lblRodLoadingColor", "red");
@@ -580,6 +578,8 @@ namespace Tallevo.QRod
 					report.SetValue("lblRodLoadingColor", "black");
 				}
 
+				report.SetValue("lblRodLoading", lblRodLoading.Text);
+
 				report.SetValue("lblUnitSize", lblUnitSize.Text);
 				report.SetValue("lblMotorSize", lblMotorSize.Text);
 				report.SetValue("lblTVLoad", lblTVLoad.Text);
@@ -587,7 +587,7 @@ namespace Tallevo.QRod
 				report.SetValue("lblPRP", lblPolishedRodPower.Text);
 				
 				//hydraulic
-				if (_inputs.UnitType == UnitType.Hydraulic) 
+				if (_inputs.UnitType == UnitType.AirBal) 
 				{
 					report.SetValue("lblAccPress", lblAccumulatorPressure.Text);
 				} 
@@ -597,7 +597,7 @@ namespace Tallevo.QRod
 				}
 
 				//fiberglass
-				if (_inputs.RodType == RodType.FGlassSteel) 
+				if (_inputs.RodType == RodType.FiberglassAndSteel) 
 				{
 					report.SetValue("lblMaxFGLoad", lblMaxFGLoad.Text);
 					report.SetValue("lblMinFGLoad", lblMinFGLoad.Text);
@@ -620,7 +620,7 @@ namespace Tallevo.QRod
 				report.SetValue("lblStrokeLength", cmbStrokeLen.Text);
 				report.SetValue("lblPumpDiameter", cmbPumpDiameter.Text);
 				report.SetValue("lblTubingSize", cmbTubingSize.Text);
-				report.SetValue("lblAnchoredTubing", chkAnchoredTubing.Checked ? TallevoResourceManager.GetInstance().GetString("Yes") : TallevoResourceManager.GetInstance().GetString("No"));
+				report.SetValue("lblAnchoredTubing", chkAnchoredTubing.Checked ? QRodEngineResourceManager.GetInstance().GetString("Yes") : QRodEngineResourceManager.GetInstance().GetString("No"));
 				report.SetValue("lblRodType", rbSteelRods.Checked ? rbSteelRods.Text : rbFGlassSteelRods.Text);
 
 				//fiberglass
@@ -648,7 +648,7 @@ namespace Tallevo.QRod
 				report.SetValue("lblDampingFactor", txtDampingFactor.Text);
 				report.SetValue("lblPumpEff", txtPumpEfficiency.Text);
 				report.SetValue("lblPIP", txtPumpIntakePressure.Text);
-				report.SetValue("lblPipNote", rbResPress.Checked ? TallevoResourceManager.GetInstance().GetString("PIPNote") : "");
+				report.SetValue("lblPipNote", rbResPress.Checked ? QRodEngineResourceManager.GetInstance().GetString("PIPNote") : "");
 
 				//reservoir pressure
 				if (rbResPress.Checked) 
@@ -777,7 +777,7 @@ namespace Tallevo.QRod
 		private void mnuOpen_Click(object sender, System.EventArgs e)
 		{
 			OpenFileDialog dlg = new OpenFileDialog();
-			dlg.Filter = TallevoResourceManager.GetInstance().GetString("FileFilter");
+			dlg.Filter = QRodEngineResourceManager.GetInstance().GetString("FileFilter");
 			if(dlg.ShowDialog() == DialogResult.OK)
 			{
 				//open file stream, and read in until no more
@@ -793,7 +793,7 @@ namespace Tallevo.QRod
 					//if this fails, get out, do not update window
 				catch 
 				{
-					MessageBox.Show(  this, TallevoResourceManager.GetInstance().GetString("FileOpenError"), "",
+					MessageBox.Show(  this, QRodEngineResourceManager.GetInstance().GetString("FileOpenError"), "",
 						MessageBoxButtons.OK,
 						MessageBoxIcon.Warning,
 						MessageBoxDefaultButton.Button1);
@@ -807,7 +807,7 @@ namespace Tallevo.QRod
 			AssignSettings();
 
 			SaveFileDialog dlg = new SaveFileDialog();
-			dlg.Filter = TallevoResourceManager.GetInstance().GetString("FileFilter");
+			dlg.Filter = QRodEngineResourceManager.GetInstance().GetString("FileFilter");
 			if(dlg.ShowDialog() == DialogResult.OK)
 			{
 				//save to binary file
@@ -824,7 +824,7 @@ namespace Tallevo.QRod
 				catch
 				{
 					MessageBox.Show( this,
-						TallevoResourceManager.GetInstance().GetString("FileSaveError"), "",
+						QRodEngineResourceManager.GetInstance().GetString("FileSaveError"), "",
 						MessageBoxButtons.OK,
 						MessageBoxIcon.Warning,
 						MessageBoxDefaultButton.Button1);
@@ -870,7 +870,7 @@ namespace Tallevo.QRod
 				catch
 				{
 					// if it's not a qrd file then report it
-					MessageBox.Show(  this, TallevoResourceManager.GetInstance().GetString("FileOpenError"), "",
+					MessageBox.Show(  this, QRodEngineResourceManager.GetInstance().GetString("FileOpenError"), "",
 						MessageBoxButtons.OK,
 						MessageBoxIcon.Warning,
 						MessageBoxDefaultButton.Button1);

@@ -139,11 +139,11 @@ namespace Tallevo.QRod
 			graphCards.Tooltips.BackColor = Color.FromArgb(120, SystemColors.Info);
 
 			graphCards.TitleBottom.Text = 
-				TallevoResourceManager.GetInstance().GetString("Position");
+				QRodEngineResourceManager.GetInstance().GetString("Position");
 			graphCards.TitleLeft.Text = 
-				TallevoResourceManager.GetInstance().GetString("RodLoad");
+				QRodEngineResourceManager.GetInstance().GetString("RodLoad");
 			graphCards.TitleTop.Text = 
-				TallevoResourceManager.GetInstance().GetString("DynamometerCards");
+				QRodEngineResourceManager.GetInstance().GetString("DynamometerCards");
 		
 		
 			// Labels as integers
@@ -153,11 +153,11 @@ namespace Tallevo.QRod
 			graphPumpVelocity.Tooltips.BackColor = Color.FromArgb(120, SystemColors.Info);
 
 			graphPumpVelocity.TitleBottom.Text = 
-				TallevoResourceManager.GetInstance().GetString("Position");
+				QRodEngineResourceManager.GetInstance().GetString("Position");
 			graphPumpVelocity.TitleLeft.Text = 
-				TallevoResourceManager.GetInstance().GetString("PumpVelocity");
+				QRodEngineResourceManager.GetInstance().GetString("PumpVelocity");
 			graphPumpVelocity.TitleTop.Text = 
-				TallevoResourceManager.GetInstance().GetString("PumpVelocityvsPosition");
+				QRodEngineResourceManager.GetInstance().GetString("PumpVelocityvsPosition");
 		
 			// Labels as integers
 			graphTorque.Axis.X.Labels.ItemFormatString = "<DATA_VALUE:N0>";
@@ -165,7 +165,7 @@ namespace Tallevo.QRod
 			graphTorque.Axis.X.Labels.Orientation = TextOrientation.VerticalLeftFacing;
 			graphTorque.Tooltips.BackColor = Color.FromArgb(120, SystemColors.Info);
 
-			graphTorque.TitleBottom.Text = TallevoResourceManager.GetInstance().GetString("Angle");
+			graphTorque.TitleBottom.Text = QRodEngineResourceManager.GetInstance().GetString("Angle");
 		
 			// Calculate Torque Results
 			value = Math.Round(outputs.MinPolishedRodLoad);
@@ -173,15 +173,15 @@ namespace Tallevo.QRod
 			value = Math.Round(outputs.MaxPolishedRodLoad);
 			strPPRL = value.ToString("N0");
 			this.lblPPRL.Text = string.Format(
-				TallevoResourceManager.GetInstance().GetString("PPRL"), 
+				QRodEngineResourceManager.GetInstance().GetString("PPRL"), 
 				this.strPPRL );
 			this.lblMPRL.Text = string.Format(
-				TallevoResourceManager.GetInstance().GetString("MPRL"), 
+				QRodEngineResourceManager.GetInstance().GetString("MPRL"), 
 				this.strMPRL );
 			value = Math.Round(outputs.FluidLoad);
 			strFo = value.ToString("N0");
 			strPumpStrokeLength =  outputs.PumpStrokeLen.ToString("N1");
-			string format = TallevoResourceManager.GetInstance().GetString(
+			string format = QRodEngineResourceManager.GetInstance().GetString(
 				"QRodGraphsPumpStrokeLength");
 			this.lblPumpStrokeLength.Text = 
 				string.Format(format, this.strPumpStrokeLength );
@@ -198,15 +198,15 @@ namespace Tallevo.QRod
 			this.lblPeakTorque.Text = value.ToString("N0");
 
 			// Hide CB mmoment & effectiveness if its QRod
-			this.lblCBE.Visible = !(inputs.UnitType == UnitType.QRod);
-			this.lblCBM.Visible = !(inputs.UnitType == UnitType.QRod);
+			this.lblCBE.Visible = !(inputs.UnitType == UnitType.AirBal);
+			this.lblCBM.Visible = !(inputs.UnitType == UnitType.AirBal);
 			value = Math.Round(outputs.CounterBalanceMoment/1000, 0); // k-in-lb
 			this.lblCBM.Text = value.ToString("N0");
 			value = Math.Round(outputs.CounterBalanceEffect);  // %
 			this.lblCBE.Text = value.ToString("N0");
 
 			// Hide CB values if its an unit without hydraulics (e.g OR)
-			if (inputs.UnitType == UnitType.QRod)
+			if (inputs.UnitType == UnitType.AirBal)
 			{
 				this.lblCBE.Visible = false;
 				this.lblCBM.Visible = false;
@@ -223,7 +223,7 @@ namespace Tallevo.QRod
 			value = (double) (Math.Round(outputs.FluidLoad) / outputs.Kr);
 			this.strStaticStrecth = value.ToString("N1");
 			this.lblStaticStretch.Text = string.Format(
-				TallevoResourceManager.GetInstance().GetString("StaticStretch"),
+				QRodEngineResourceManager.GetInstance().GetString("StaticStretch"),
 				this.strStaticStrecth);
 
 
@@ -248,7 +248,7 @@ namespace Tallevo.QRod
 			
 			this.strOvertravel = value.ToString("N1");
 			this.lblOverTravel.Text = string.Format(
-				TallevoResourceManager.GetInstance().GetString("Overtravel"),
+				QRodEngineResourceManager.GetInstance().GetString("Overtravel"),
 				this.strOvertravel);
 		}
 

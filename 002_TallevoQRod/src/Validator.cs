@@ -3,6 +3,7 @@ using System.Collections.Specialized;
 using System.Windows.Forms;
 using System.Globalization;
 using System.ComponentModel;
+using QRodEngine;
 
 namespace Tallevo.QRod
 {
@@ -139,7 +140,7 @@ namespace Tallevo.QRod
 			bool val = false;
 			bool minRes = true;
 			bool maxRes = true;
-			string generalMessage = TallevoResourceManager.GetInstance().GetString("ValidatorValuePrompt");
+			string generalMessage = QRodEngineResourceManager.GetInstance().GetString("ValidatorValuePrompt");
 
 			ValidationEntry entry = (ValidationEntry)controls[sender];
             
@@ -157,9 +158,9 @@ namespace Tallevo.QRod
 				{
 					try 
 					{
-						string messages = TallevoResourceManager.GetInstance().GetString("ValidatorMinMaxPrompt");
-						string messagemin = TallevoResourceManager.GetInstance().GetString("ValidatorMinPrompt");
-						string messagemax = TallevoResourceManager.GetInstance().GetString("ValidatorMaxPrompt");
+						string messages = QRodEngineResourceManager.GetInstance().GetString("ValidatorMinMaxPrompt");
+						string messagemin = QRodEngineResourceManager.GetInstance().GetString("ValidatorMinPrompt");
+						string messagemax = QRodEngineResourceManager.GetInstance().GetString("ValidatorMaxPrompt");
 
 						// Parsed the same way as GetValue so both agree on what counts as valid.
 						double convertedValue = double.Parse(control.Text, NumberStyles.Any, CultureInfo.CurrentCulture);

@@ -70,9 +70,6 @@ namespace PrintChart
 				// Blue ellipse for debugging purposes
 				g.FillEllipse(Brushes.Blue, -10, -10, 10, 10);
 
-				// yellow rectangle, that shows the chart canvas
-				g.FillRectangle(Brushes.Yellow, Rectangle.Round(g.VisibleClipBounds));
-
 			}
 			finally 
 			{
