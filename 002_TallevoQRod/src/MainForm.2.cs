@@ -90,8 +90,8 @@ namespace Tallevo.QRod
 					ReadInQrdFile(stream);
 					stream.Close();
 
-					SetInputValues();  
 					InitializeSettings(_settings);
+					SetInputValues();
 				}
 					// if it's not a qrd file then report it
 				catch
@@ -399,10 +399,6 @@ namespace Tallevo.QRod
 				panelSteel.Visible = false; 
 				panelFiberglass.Visible = true;
 			}
-			txtStrokeRate.Text= strStrokeRate;
-			txtTargetRate.Text = strTargetRate;
-
-
 			rbTargetRate.Checked=_inputs.CalcSPMFromTargetRate;
 			rbStrokeRate.Checked= !_inputs.CalcSPMFromTargetRate;
 
@@ -416,6 +412,10 @@ namespace Tallevo.QRod
 				txtStrokeRate.Enabled = false;
 				txtTargetRate.Enabled=true;
 			}
+			// Under Mono setting these texts raises ValueChanged, which calculates from the
+			// controls, so they come last, once every other input and setting is restored.
+			txtStrokeRate.Text= strStrokeRate;
+			txtTargetRate.Text = strTargetRate;
 		}
 
 		private void InitializeSettings(QRodSettings value)
@@ -734,10 +734,11 @@ namespace Tallevo.QRod
 				this.Controls.Clear();
 				Point p = this.Location;
 				InitializeComponent();
+				SetupValidations();
 				this.Location = p;
 				InitializeInputs();
-				SetInputValues();
 				InitializeSettings(_settings);
+				SetInputValues();
 			}
 		}
 		
@@ -787,8 +788,8 @@ namespace Tallevo.QRod
 					ReadInQrdFile(stream);
 					stream.Close();
 
-					SetInputValues();  
 					InitializeSettings(_settings);
+					SetInputValues();
 				}
 					//if this fails, get out, do not update window
 				catch 
@@ -864,8 +865,8 @@ namespace Tallevo.QRod
 					ReadInQrdFile(stream);
 					stream.Close();
 
-					SetInputValues();  
 					InitializeSettings(_settings);
+					SetInputValues();
 				}
 				catch
 				{
