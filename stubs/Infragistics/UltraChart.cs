@@ -98,7 +98,11 @@ namespace Infragistics.Win.UltraWinChart
 				{
 					ScatterChartRenderer.Render(g, new Rectangle(Point.Empty, image.Size), this);
 				}
-				image.Save(fileName, format);
+				// Through a managed stream, so the runtime's own path handling applies to the name.
+				using (System.IO.Stream stream = System.IO.File.Create(fileName))
+				{
+					image.Save(stream, format);
+				}
 			}
 		}
 
