@@ -274,8 +274,8 @@ namespace Tallevo.QRod
 			_inputs.RodType= rbFGlassSteelRods.Checked ? RodType.FiberglassAndSteel : RodType.Steel;
 			_inputs.SteelSizeIndex= cmbSteelSize.SelectedIndex;
 			_inputs.StrokeLength = Double.Parse(cmbStrokeLen.Text);
-			_inputs.StrokeRate = Double.Parse(txtStrokeRate.Text);
-			_inputs.TargetRate = Double.Parse(txtTargetRate.Text);
+			_inputs.StrokeRate = Convert.ToDouble(txtStrokeRate.Value);
+			_inputs.TargetRate = Convert.ToDouble(txtTargetRate.Value);
 			_inputs.UnitType = (UnitType) Enum.Parse(typeof(UnitType), cmbUnitType.Text, true);
 			_inputs.CalcSPMFromTargetRate = rbTargetRate.Checked;
 		}
@@ -371,7 +371,7 @@ namespace Tallevo.QRod
 			string strRodNumber= _inputs.RodNumber.ToString();
 			string strRodGrade= _inputs.RodGrade.ToString();
 			string strFglassPercent= _inputs.FiberglassPercent.ToString();
-			string strStrokeRate= _inputs.StrokeRate.ToString("N1");
+			string strStrokeRate= _inputs.StrokeRate.ToString("N2");
 			string strTargetRate= _inputs.TargetRate.ToString("N0");
 
 			txtTitle.Text=_inputs.Title;
