@@ -92,12 +92,8 @@ namespace Infragistics.Win.UltraWinChart
 		/// </summary>
 		public void SaveTo(string fileName, ImageFormat format)
 		{
-			using (Bitmap image = new Bitmap(System.Math.Max(this.Width, 1), System.Math.Max(this.Height, 1)))
+			using (Bitmap image = this.DrawImage())
 			{
-				using (Graphics g = Graphics.FromImage(image))
-				{
-					ScatterChartRenderer.Render(g, new Rectangle(Point.Empty, image.Size), this);
-				}
 				// Through a managed stream, so the runtime's own path handling applies to the name.
 				using (System.IO.Stream stream = System.IO.File.Create(fileName))
 				{
@@ -108,12 +104,26 @@ namespace Infragistics.Win.UltraWinChart
 
 		/// <summary>
 		/// Draws the whole chart on e.Graphics at the control's current Size, so a caller that
-		/// invokes the paint with another Graphics (a printer page) gets the same drawing.
+		/// invokes the paint with another Graphics (a printer page) gets the same drawing. It is
+		/// drawn as one image: Mono's printer surfaces place text apart from lines under a transform.
 		/// </summary>
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			ScatterChartRenderer.Render(e.Graphics, new Rectangle(Point.Empty, this.Size), this);
+			using (Bitmap image = this.DrawImage())
+			{
+				e.Graphics.DrawImage(image, new Rectangle(Point.Empty, image.Size));
+			}
+		}
+
+		private Bitmap DrawImage()
+		{
+			Bitmap image = new Bitmap(System.Math.Max(this.Width, 1), System.Math.Max(this.Height, 1));
+			using (Graphics g = Graphics.FromImage(image))
+			{
+				ScatterChartRenderer.Render(g, new Rectangle(Point.Empty, image.Size), this);
+			}
+			return image;
 		}
 	}
 }
