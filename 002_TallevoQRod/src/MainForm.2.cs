@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using Tallevo.Windows.Forms;
 
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;  //for serialization API
 using System.Drawing.Printing;		//for printing UI design time support
 using TallevoData;
@@ -86,9 +87,10 @@ namespace Tallevo.QRod
 				// try to read in the qrd file
 				try
 				{
-					Stream stream = File.OpenRead(QRodOpenFromFilePath);
-					ReadInQrdFile(stream);
-					stream.Close();
+					using (Stream stream = File.OpenRead(QRodOpenFromFilePath))
+					{
+						ReadInQrdFile(stream);
+					}
 
 					InitializeSettings(_settings);
 					SetInputValues();
@@ -191,10 +193,14 @@ namespace Tallevo.QRod
 		private void btnCalculate_Click(object sender, EventArgs e)
 		{
 			Cursor = Cursors.WaitCursor;
-
-			Calculate();
-
-			Cursor = Cursors.Default;
+			try
+			{
+				Calculate();
+			}
+			finally
+			{
+				Cursor = Cursors.Default;
+			}
 		}
 
 		private void Calculate()
@@ -246,9 +252,9 @@ namespace Tallevo.QRod
 				qrodGraphs.Visible = true;
 			    mnuPrintReport.Enabled = true;
 			} 
-			catch (QRodCriticalException exCritical)
+			catch (Exception exCritical) when (exCritical is QRodCriticalException || exCritical is FormatException)
 			{
-				//catch and show error messages
+				//catch and show error messages, also of an input that is not a number
 				lblError.Text = exCritical.Message;
 				lblError.Visible = true;
 				qrodGraphs.Visible = false;
@@ -703,16 +709,10 @@ namespace Tallevo.QRod
 				rec2.Bottom + nSpacing, 
 				oMargin.Width, nHeightEach);
 		
-			e.Graphics.DrawEllipse(Pens.Black, oMargin);
-			
 			//the graphics objects calculate themselves not to exceed a rectangle
 			qrodGraphs.PrintGraph(QRodGraphs.GraphImage.PumpCards, ref g, rec1);
 			qrodGraphs.PrintGraph(QRodGraphs.GraphImage.PumpVelocity, ref g, rec2);
 			qrodGraphs.PrintGraph(QRodGraphs.GraphImage.Torque, ref g, rec3);
-			
-			e.Graphics.DrawRectangle(Pens.Red, rec1);
-			e.Graphics.DrawRectangle(Pens.Green, rec2 );
-			e.Graphics.DrawRectangle(Pens.Blue, rec3 );
 
 			//printing from this document is for one page only
 			e.HasMorePages = false;
@@ -729,9 +729,21 @@ namespace Tallevo.QRod
 			langSetting.ShowDialog(this);
 			if(langSetting.LanguageChanged)
 			{
-				AssignInputs();
-				AssignSettings();
+				try
+				{
+					AssignInputs();
+					AssignSettings();
+				}
+				catch (FormatException)
+				{
+					// an input that is not a number keeps the value read last
+				}
+				// the old controls are disposed, so no error icon still blinking on them outlives them
+				Control[] oldControls = new Control[this.Controls.Count];
+				this.Controls.CopyTo(oldControls, 0);
 				this.Controls.Clear();
+				foreach (Control oldControl in oldControls)
+					oldControl.Dispose();
 				Point p = this.Location;
 				InitializeComponent();
 				SetupValidations();
@@ -784,9 +796,10 @@ namespace Tallevo.QRod
 				//open file stream, and read in until no more
 				try
 				{
-					Stream stream = dlg.OpenFile();
-					ReadInQrdFile(stream);
-					stream.Close();
+					using (Stream stream = dlg.OpenFile())
+					{
+						ReadInQrdFile(stream);
+					}
 
 					InitializeSettings(_settings);
 					SetInputValues();
@@ -804,9 +817,6 @@ namespace Tallevo.QRod
 
 		private void mnuSave_Click(object sender, System.EventArgs e)
 		{
-			AssignInputs();
-			AssignSettings();
-
 			SaveFileDialog dlg = new SaveFileDialog();
 			dlg.Filter = QRodEngineResourceManager.GetInstance().GetString("FileFilter");
 			if(dlg.ShowDialog() == DialogResult.OK)
@@ -815,11 +825,15 @@ namespace Tallevo.QRod
 				BinaryFormatter fmt = new BinaryFormatter();
 				try
 				{
-					Stream stream = dlg.OpenFile();
-					fmt.Serialize(stream, _inputs);
-					fmt.Serialize(stream, _settings);
-					fmt.Serialize(stream, _options);
-					stream.Close();
+					// an input that is not a number fails the save before the file is made
+					AssignInputs();
+					AssignSettings();
+					using (Stream stream = dlg.OpenFile())
+					{
+						fmt.Serialize(stream, _inputs);
+						fmt.Serialize(stream, _settings);
+						fmt.Serialize(stream, _options);
+					}
 				}
 					//if operation fails, do nothing
 				catch
@@ -861,9 +875,10 @@ namespace Tallevo.QRod
 				// try to  read the qrd file
 				try
 				{
-					Stream stream = File.OpenRead(filename);
-					ReadInQrdFile(stream);
-					stream.Close();
+					using (Stream stream = File.OpenRead(filename))
+					{
+						ReadInQrdFile(stream);
+					}
 
 					InitializeSettings(_settings);
 					SetInputValues();
@@ -907,6 +922,7 @@ namespace Tallevo.QRod
 		{
 			//read input start
 			BinaryFormatter binFormat = new BinaryFormatter();
+			binFormat.Binder = new QrdFileBinder();
 			_inputs = (QRodInputs) binFormat.Deserialize(stream);
 
 			//read settings
@@ -914,6 +930,26 @@ namespace Tallevo.QRod
 
 			//read options
 			_options = (Options) binFormat.Deserialize(stream);
+		}
+
+		/// <summary>
+		/// A qrd file may name only the types that Save writes into it; any other type is refused
+		/// before it is created.
+		/// </summary>
+		private sealed class QrdFileBinder : SerializationBinder
+		{
+			private static readonly Type[] QrdTypes = { typeof(QRodInputs), typeof(QRodSettings), typeof(Options),
+				typeof(UnitType), typeof(RodType), typeof(PressureType) };
+
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				foreach (Type type in QrdTypes)
+				{
+					if (type.FullName == typeName)
+						return type;
+				}
+				throw new SerializationException(typeName);
+			}
 		}
 	}
 }

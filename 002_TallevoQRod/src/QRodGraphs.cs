@@ -1125,7 +1125,7 @@ namespace Tallevo.QRod
 			this.graphTorque.Axis.X.ScrollScale.Visible = false;
 			this.graphTorque.Axis.X.ScrollScale.Width = 15;
 			this.graphTorque.Axis.X.TickmarkInterval = 60;
-			this.graphTorque.Axis.X.TickmarkStyle = Infragistics.UltraChart.Shared.Styles.AxisTickStyle.Percentage;
+			this.graphTorque.Axis.X.TickmarkStyle = Infragistics.UltraChart.Shared.Styles.AxisTickStyle.DataInterval;
 			this.graphTorque.Axis.X2.Labels.Flip = false;
 			this.graphTorque.Axis.X2.Labels.ItemFormatString = "<DATA_VALUE:00.00>";
 			this.graphTorque.Axis.X2.Labels.OrientationAngle = 0;

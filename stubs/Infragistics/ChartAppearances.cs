@@ -76,8 +76,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		}
 
 		/// <summary>
-		/// Data distance between tick marks; kept only, as the one tick style places them by
-		/// percentage.
+		/// Data distance between tick marks, used by the DataInterval tick style.
 		/// </summary>
 		public double TickmarkInterval
 		{

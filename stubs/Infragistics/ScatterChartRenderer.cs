@@ -270,14 +270,16 @@ namespace Infragistics.UltraChart.Core.Graphics
 		/// <summary>
 		/// Draws an axis' grid lines, line, tick marks and tick labels. The X axis runs along the
 		/// plot's bottom, the Y axis up its left side; a tick mark comes every
-		/// TickmarkPercentage of the range, starting at its low end.
+		/// TickmarkPercentage of the range, or every TickmarkInterval for the DataInterval style,
+		/// starting at its low end.
 		/// </summary>
 		private static void DrawAxis(Graphics g, AxisAppearance axis, bool isX, Rectangle plot, double min, double max)
 		{
 			double[] range = new double[] { min, max };
 			int origin = isX ? plot.Left : plot.Bottom;
 			int length = isX ? plot.Width : -plot.Height;
-			double step = (max - min) * axis.TickmarkPercentage / 100.0;
+			double step = axis.TickmarkStyle == AxisTickStyle.DataInterval ? axis.TickmarkInterval
+				: (max - min) * axis.TickmarkPercentage / 100.0;
 			int count = step > 0 ? (int)Math.Min(MaxTicks, Math.Floor((max - min) / step + TickTolerance)) : 0;
 			float spacing = count > 0 ? (float)Math.Abs(length * step / (max - min)) : Math.Abs(length);
 

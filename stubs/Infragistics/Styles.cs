@@ -95,11 +95,13 @@ namespace Infragistics.UltraChart.Shared.Styles
 	}
 
 	/// <summary>
-	/// How tick marks are spaced: Percentage places one every TickmarkPercentage of the range.
+	/// How tick marks are spaced: Percentage places one every TickmarkPercentage of the range,
+	/// DataInterval one every TickmarkInterval in data units.
 	/// </summary>
 	public enum AxisTickStyle
 	{
-		Percentage
+		Percentage,
+		DataInterval
 	}
 
 	public enum SymbolIcon

@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
@@ -31,6 +32,53 @@ namespace QRod.Tests
 			finally
 			{
 				Thread.CurrentThread.CurrentUICulture = culture;
+			}
+		}
+
+		private static void SwitchTo(MainForm form, string radioButton)
+		{
+			WhileOpen<LanguageSetting, object>(() => Call(form, "mnuLanguage_Click", form, EventArgs.Empty), dialog =>
+			{
+				Get<RadioButton>(dialog, radioButton).Checked = true;
+				Get<Button>(dialog, "btnOK").PerformClick();
+			});
+			// The error icon of a replaced field blinks on a timer for a while.
+			DateTime end = DateTime.Now.AddSeconds(1);
+			while (DateTime.Now < end)
+			{
+				Application.DoEvents();
+			}
+		}
+
+		[Fact]
+		public void LanguageMenuRebuildsTheWindowWithFlaggedOrNonNumericFields()
+		{
+			CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+			Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+			try
+			{
+				using (MainForm form = Open())
+				{
+					string english = Text(form, "lblPumpDepth");
+					string depth = Text(form, "cmbPumpDepth");
+					Control efficiency = Get<Control>(form, "txtUnitEfficiency");
+					efficiency.Text = "150";
+					Assert.True(Validate(efficiency));
+					SwitchTo(form, "rbSpanish");
+					Assert.NotEqual(english, Text(form, "lblPumpDepth"));
+					Assert.Equal("150", Text(form, "txtUnitEfficiency"));
+
+					// A depth that is not a number keeps the depth read last.
+					Get<Control>(form, "cmbPumpDepth").Text = "abc";
+					SwitchTo(form, "rbEnglish");
+					Assert.Equal(english, Text(form, "lblPumpDepth"));
+					Assert.Equal(depth, Text(form, "cmbPumpDepth"));
+				}
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentUICulture = culture;
+				SetRegistry("Language", null);
 			}
 		}
 

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
@@ -237,6 +238,12 @@ namespace QRod.Tests
 				Calculate(form);
 				Assert.False(Visible(form, "lblError"));
 				Assert.True(Visible(form, "qrodGraphs"));
+
+				// A setting that is not a number, read when the rate arrows calculate.
+				Get<Control>(form, "txtTubingPressure").Text = "abc";
+				Get<NumericUpDown>(form, "txtStrokeRate").UpButton();
+				Assert.True(Visible(form, "lblError"));
+				Assert.False(Visible(form, "qrodGraphs"));
 			}
 		}
 
@@ -419,6 +426,31 @@ namespace QRod.Tests
 			finally
 			{
 				File.Delete(path);
+			}
+		}
+
+		[Serializable]
+		public class NotADesign
+		{
+			public static bool Created;
+
+			[OnDeserialized]
+			private void Deserialized(StreamingContext context)
+			{
+				Created = true;
+			}
+		}
+
+		[Fact]
+		public void OpenRefusesAFileOfAnotherTypeBeforeCreatingIt()
+		{
+			using (MainForm form = Open())
+			using (MemoryStream file = new MemoryStream())
+			{
+				new BinaryFormatter().Serialize(file, new NotADesign());
+				file.Position = 0;
+				Assert.Throws<SerializationException>(() => Call(form, "ReadInQrdFile", file));
+				Assert.False(NotADesign.Created);
 			}
 		}
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -132,6 +133,28 @@ namespace QRod.Tests
 				}
 				Assert.True(dark > 20);
 				Assert.NotEqual(Color.Yellow.ToArgb(), page.GetPixel(250, 200).ToArgb());
+			}
+		}
+
+		[Fact]
+		public void PrintedPageHoldsOnlyTheCharts()
+		{
+			using (MainForm form = Open())
+			using (Bitmap page = new Bitmap(850, 1100))
+			using (Graphics g = Graphics.FromImage(page))
+			{
+				Click(form, "btnCalculate_Click");
+				g.Clear(Color.White);
+				Call(form, "OnDocumentPrintPage", form, new PrintPageEventArgs(g, new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null));
+
+				// The first chart ends at 373 and the second starts at 413: nothing is drawn between.
+				for (int y = 373; y < 413; y++)
+				{
+					for (int x = 0; x < page.Width; x++)
+					{
+						Assert.Equal(Color.White.ToArgb(), page.GetPixel(x, y).ToArgb());
+					}
+				}
 			}
 		}
 	}

@@ -38,10 +38,6 @@ namespace PrintChart
 
 			try 
 			{	
-				// Red ellipse for debugging purposes
-				g.FillEllipse(Brushes.Red, -10, -10, 10, 10);
-            
-
 				// Save the original matrix
 				origMatrix = g.Transform;
 				// Create another one, so we don't mess up the origMatrix
@@ -66,10 +62,6 @@ namespace PrintChart
             
 				// Intersect the clipping area with our huge rectangle again
 				g.IntersectClip(renderArea);
-
-				// Blue ellipse for debugging purposes
-				g.FillEllipse(Brushes.Blue, -10, -10, 10, 10);
-
 			}
 			finally 
 			{
@@ -88,9 +80,6 @@ namespace PrintChart
 				{
 					transMatrix.Dispose();
 				}
-
-				// Yellow ellipse for debugging purposes
-				g.FillEllipse(Brushes.Yellow, -10, -10, 10, 10);
 
 				// Restore the orig size
 				this.Size = tmpSize;
