@@ -552,7 +552,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		{
 
 			// The checks are combined with short-circuit OR, so evaluation stops at the first
-			// changed setting. NullHandling is not part of this check.
+			// changed setting.
 			return  this.ShouldSerializeCharacter() ||
 				    this.ShouldSerializeCharacterFont() ||
 				    this.ShouldSerializeColumnX() ||
@@ -562,6 +562,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 				    this.ShouldSerializeIcon() ||
 				    this.ShouldSerializeIconSize() ||
 				    this.ShouldSerializeUseGroupByColumn() ||
+				    this.ShouldSerializeNullHandling() ||
 				    this.splineAppearance.ShouldSerialize() ||
 			        this.ShouldSerializeChartText();
 		}

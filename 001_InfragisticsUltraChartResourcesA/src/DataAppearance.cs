@@ -226,6 +226,12 @@ namespace Infragistics.UltraChart.Resources.Appearance
 					list.ListChanged -= new ListChangedEventHandler( BindingListChanged );
 				}
 			}
+			if (cm != null) 
+			{
+				cm.CurrentChanged -= new EventHandler( CurrentChanged );
+				cm.ItemChanged -= new ItemChangedEventHandler(ItemChanged);
+				cm.PositionChanged -= new EventHandler( PositionChanged );
+			}
 
 			// Based on the DataSource and the DataMember establish a DataSource
 			if (DataSource != null 
@@ -233,10 +239,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 				&& ((UserControl)component).BindingContext != null)
 				bindingManager = ((UserControl)component).BindingContext[DataSource, DataMember];
 
-			// This check is not chained to the DataSet branch with else. For a DataSet, the else
-			// below sets bindingManager back to null, so only a DataTable ends up with a currency
-			// manager.
-			if (DataSource != null 
+			// Chained to the DataSet branch with else, so a DataSet keeps its currency manager
+			// and any other source gets none.
+			else if (DataSource != null 
 				&& DataSource is DataTable 
 				&& ((UserControl)component).BindingContext != null) 
 			{
@@ -262,9 +267,8 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			} 
 
 
-			// CurrentChanged, ItemChanged and PositionChanged are added on every AutoBind but are
-			// never removed. Setting the source or member again on the same manager adds them once
-			// more.
+			// CurrentChanged, ItemChanged and PositionChanged were removed from the old manager
+			// above, so setting the source or member again on the same manager keeps one of each.
 			if (cm != null) 
 			{
 				// when the current row changes we need to refresh the appearance
@@ -721,9 +725,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			// remove it from the arraylist and get out of here
 			if (!include) 
 			{
-				// Excluding the same index twice adds it twice. A single include removes only one
-				// copy, so the column stays excluded until the next include.
-				excludedColumns.Add(columnNum);
+				// An index is stored only once, so a single include always removes it.
+				if (!excludedColumns.Contains(columnNum))
+					excludedColumns.Add(columnNum);
 			} 
 			else 
 			{
@@ -870,7 +874,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		/// Resolves the DataTable behind a DataTable, a DataView or a DataSet. Any other source,
 		/// such as an ArrayList, yields null, and column filtering by name or object then does
 		/// nothing. For a DataSet, the table named by DataMember is used first, then the first
-		/// table. A DataSet with no tables throws when it indexes Tables[0].
+		/// table. A DataSet with no tables yields null.
 		/// </summary>
 		private DataTable GetTable(object obj)
 		{
@@ -889,7 +893,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 				DataSet set = (DataSet)obj;
 				if (set.Tables[DataMember] != null)
 					data = set.Tables[DataMember];
-				else if (set.Tables[0] != null)
+				else if (set.Tables.Count > 0)
 					data = set.Tables[0];
 			}
 
@@ -940,22 +944,20 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			// Determine and save our current data table
 			DataTable newDataTable = GetTable(DataSource);
 
-			// Handlers are moved only when the table actually differs. Adding them again to the
-			// same table would make every edit call DataBind twice.
+			// Handlers are removed from the cached table before they are added to the new one,
+			// even when it is the same table: IncludeColumn may have cached it without handlers,
+			// and adding them twice would make every edit call DataBind twice.
 			if (dataTable != null) 
 			{
-				if (!dataTable.Equals(newDataTable)) 
-				{
-					// remove any event handlers from the current data table
-					dataTable.ColumnChanged -= columnChangeEvent;
-					dataTable.RowChanged -= rowChangeEvent;
+				// remove any event handlers from the current data table
+				dataTable.ColumnChanged -= columnChangeEvent;
+				dataTable.RowChanged -= rowChangeEvent;
 
-					// add event handlers to the newly initialized data table
-					if (newDataTable != null) 
-					{
-						newDataTable.ColumnChanged += columnChangeEvent;
-						newDataTable.RowChanged += rowChangeEvent;
-					}
+				// add event handlers to the newly initialized data table
+				if (newDataTable != null) 
+				{
+					newDataTable.ColumnChanged += columnChangeEvent;
+					newDataTable.RowChanged += rowChangeEvent;
 				}
 			} 
 			else 
@@ -1051,8 +1053,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 					// segments after the second are dropped.
 					string[] relationArray = value.Split(new char[]{'.'});
 					dataMember = relationArray.GetValue(0).ToString();
-					// With no relation part, relationName keeps its previous value and is not
-					// cleared. Only a null value resets it.
+					// With no relation part, relationName is cleared.
 					if(relationArray.Length > 1 && 
 						(string)relationArray.GetValue(1) != null && 
 						(string)relationArray.GetValue(1) != string.Empty &&
@@ -1060,6 +1061,8 @@ namespace Infragistics.UltraChart.Resources.Appearance
 					{
 						relationName = relationArray.GetValue(1).ToString();
 					}
+					else
+						relationName = string.Empty;
 				}
 				else
 					dataMember = relationName = string.Empty;

@@ -365,10 +365,10 @@ namespace Infragistics.UltraChart.Resources.Appearance
 
 			set 
 			{
-				// The type is updated before the field is stored, so when the value clears the
-				// hatch, inference still sees the old hatch and the type stays Hatch.
-				updateElementType(value);
+				// The field is stored before the type is updated, so when the value clears the
+				// hatch, inference sees the new hatch and the type follows what remains.
 				hatch = value;
+				updateElementType(value);
 				UpdateParentProperty();
 			}
 
@@ -545,10 +545,10 @@ namespace Infragistics.UltraChart.Resources.Appearance
 
 			set 
 			{
-				// Same ordering as Hatch: clearing the gradient here runs inference while the old
-				// gradient style is still stored.
-				updateElementType(value);
+				// Same ordering as Hatch: clearing the gradient here runs inference after the new
+				// gradient style is stored.
 				fill_gradient_style = value;
+				updateElementType(value);
 				UpdateParentProperty();
 			}
 		}
@@ -578,8 +578,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 
 			set 
 			{
-				// Setting an image forces the Image type; clearing it runs inference before the
-				// field is nulled, so the image is still seen and the type remains Image.
+				// Setting an image forces the Image type; clearing it runs inference after the
+				// field is nulled, so the type follows the remaining fill settings.
+				fill_image = value;
 				if (value != null) 
 				{
 					elementType = PaintElementType.Image;
@@ -588,7 +589,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
 				{
 					inferElementType();
 				}
-				fill_image = value;
 				UpdateParentProperty();
 			}
 		}
@@ -600,8 +600,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 
 		public void ResetFillImage() 
 		{
-			// Only the field is cleared, leaving ElementType and the parent unnotified.
-			fill_image = null;
+			FillImage = null;
 		}
 
 		/// <summary>
@@ -738,29 +737,31 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool ShouldSerialize()
 		{
-			// FillImage, FillStopOpacity and ImageFitStyle are not part of this check, so an
-			// element differing only in those reports nothing to serialize.
 			return ShouldSerializeElementType() || ShouldSerializeFill()|| ShouldSerializeFillGradientStyle()|| ShouldSerializeFillOpacity()||
 				ShouldSerializeFillStopColor() || ShouldSerializeStrokeWidth() || ShouldSerializeStrokeOpacity() ||
 				ShouldSerializeStroke() || ShouldSerializeHatch() ||
-				ShouldSerializeImageWrapMode() || ShouldSerializeShadow();
+				ShouldSerializeImageWrapMode() || ShouldSerializeShadow() ||
+				ShouldSerializeFillImage() || ShouldSerializeFillStopOpacity() || ShouldSerializeImageFitStyle();
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public void ResetAll()
 		{
-			// The element type is reset first, but the later hatch and gradient resets may set it
-			// again from any image that is still present.
+			// The element type is reset first; the image, hatch and gradient resets then infer it
+			// again from what remains.
 			ResetElementType();
 			ResetFill();
 			ResetFillGradientStyle();
+			ResetFillImage();
 			ResetFillOpacity();
 			ResetFillStopColor();
+			ResetFillStopOpacity();
 			ResetStrokeWidth();
 			ResetStrokeOpacity();
 			ResetStroke();
 			ResetHatch();
 			ResetImageWrapMode();
+			ResetImageFitStyle();
 			ResetShadow();
 		}
 
@@ -775,9 +776,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		/// <param name="ele"></param>
 		public static Pen GetPen(PaintElement ele)
 		{
-			// Uses the stroke colour as stored, so StrokeOpacity is not applied to the pen; the
-			// caller owns and must dispose the returned pen.
-			return new Pen(ele.stroke, ele.stroke_width);
+			// StrokeOpacity is folded into the stroke colour's alpha; the caller owns and must
+			// dispose the returned pen.
+			return new Pen(Color.FromArgb(ele.stroke_opacity, ele.stroke), ele.stroke_width);
 		}
       
 		/// <summary>
@@ -893,6 +894,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 						}
 
 						PathGradientBrush pb=new PathGradientBrush(gp);
+						gp.Dispose();
 						brush=pb;
 						pb.CenterColor=fillColor;
 						pb.SurroundColors=new Color[] {fillStopColor};
@@ -921,6 +923,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		public static Brush GetBrush(PaintElement ele, Rectangle rect)
 		{
 			Brush brush = null;
+			// Opacity is folded into the alpha channel, as in the path overload.
+			Color fillColor = Color.FromArgb(ele.fill_opacity, ele.fill);
+			Color fillStopColor = Color.FromArgb(ele.fill_stop_opacity, ele.fill_stop_color);
 
 			// Same guard as the path overload: rectangles under two units wide or high get the
 			// shared transparent brush, which callers must not dispose.
@@ -950,28 +955,25 @@ namespace Infragistics.UltraChart.Resources.Appearance
 					switch(ele.fill_gradient_style) 
 					{
 						case GradientStyle.BackwardDiagonal:
-							// Unlike the path overload, this overload uses Fill and FillStopColor
-							// as they are, so FillOpacity and FillStopOpacity have no effect on
-							// brushes built from a rectangle.
-							brush = new LinearGradientBrush(rect,ele.fill,ele.fill_stop_color, LinearGradientMode.BackwardDiagonal);
+							brush = new LinearGradientBrush(rect,fillColor,fillStopColor, LinearGradientMode.BackwardDiagonal);
 							break;
 						case GradientStyle.ForwardDiagonal:
-							brush = new LinearGradientBrush(rect,ele.fill,ele.fill_stop_color,LinearGradientMode.ForwardDiagonal);
+							brush = new LinearGradientBrush(rect,fillColor,fillStopColor,LinearGradientMode.ForwardDiagonal);
 							break;
 						case GradientStyle.Horizontal:
-							brush = new LinearGradientBrush(rect,ele.fill,ele.fill_stop_color,LinearGradientMode.Horizontal);
+							brush = new LinearGradientBrush(rect,fillColor,fillStopColor,LinearGradientMode.Horizontal);
 
 							break;
 						case GradientStyle.Vertical:
 
-							brush = new LinearGradientBrush(rect,ele.fill,ele.fill_stop_color,LinearGradientMode.Vertical);
+							brush = new LinearGradientBrush(rect,fillColor,fillStopColor,LinearGradientMode.Vertical);
 							break;
 						case GradientStyle.VerticalBump:
-							brush = new LinearGradientBrush(rect,ele.fill,ele.fill_stop_color,90.0f,true);
+							brush = new LinearGradientBrush(rect,fillColor,fillStopColor,90.0f,true);
 							((LinearGradientBrush)brush).SetBlendTriangularShape(.5f,1.0f);
 							break;
 						case GradientStyle.HorizontalBump:
-							brush = new LinearGradientBrush(rect, ele.fill,ele.fill_stop_color,0.0f,true);
+							brush = new LinearGradientBrush(rect, fillColor,fillStopColor,0.0f,true);
 							((LinearGradientBrush)brush).SetBlendTriangularShape(.5f,1.0f);
 							break;
 
@@ -1006,9 +1008,10 @@ namespace Infragistics.UltraChart.Resources.Appearance
 							}
 
 							PathGradientBrush pb = new PathGradientBrush(gp);
+							gp.Dispose();
 							brush=pb;
-							pb.CenterColor = ele.fill;
-							pb.SurroundColors=new Color[] {ele.fill_stop_color};
+							pb.CenterColor = fillColor;
+							pb.SurroundColors=new Color[] {fillStopColor};
 							// Integer division here truncates, so an odd width puts the centre
 							// half a unit left of true middle.
 							pb.CenterPoint = new PointF(rect.Left + rect.Width / 2, rect.Top + rect.Height / 2);
@@ -1021,7 +1024,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 				else if (ele.hatch != DrawForeColor.None) 
 				{
 					int style = System.Math.Max((int)ele.hatch - 2, 0);					// 2 places off between the enum and the hatchstyle.					
-					brush = new HatchBrush((HatchStyle)style, ele.Fill, ele.FillStopColor);
+					brush = new HatchBrush((HatchStyle)style, fillColor, fillStopColor);
 				}
 
 			}
@@ -1030,7 +1033,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			// so an unknown style falls back to a solid brush here, whereas the path overload
 			// returns null for it.
 			if(brush == null)
-				brush = new SolidBrush(ele.Fill);
+				brush = new SolidBrush(fillColor);
 
 			return brush;
 		}
@@ -1071,10 +1074,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 				if(thisPropertyDescriptor.IsBrowsable && !thisPropertyDescriptor.IsReadOnly)
 				{
 
-					// Every browsable, writable property is written as its ToString text; a null
-					// value such as an unset FillImage makes GetValue return null and this call
-					// throw.
-					container.SetAttribute(thisPropertyDescriptor.Name, thisPropertyDescriptor.GetValue(this).ToString());
+					// Every browsable, writable property is written as its text; a null value such
+					// as an unset FillImage is written as an empty string.
+					container.SetAttribute(thisPropertyDescriptor.Name, Convert.ToString(thisPropertyDescriptor.GetValue(this)));
 				}
 			}
 			return container;

@@ -101,9 +101,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void ResetLabels()
 		{
-			// The label object is replaced without SetParentAppearance and without a redraw,
-			// unlike the Labels setter.
-			labelAppearance = new PieLabelAppearance();
+			// The new label object is made as in the constructors and set through the Labels
+			// setter, so its changes report to this appearance and the chart is redrawn.
+			Labels = new PieLabelAppearance(this, "Labels");
 		}   
 
 		/// <summary>
@@ -604,8 +604,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void ResetPieThickness()
 		{
-			// The reset writes the field directly, so it skips validation and does not redraw.
-			pieThickness = DefaultConstants.D_PieThickness;
+			PieThickness = DefaultConstants.D_PieThickness;
 		}
 
 		/// <summary>
@@ -662,8 +661,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual bool ShouldSerialize()
 		{
-			// ShouldSerializeRadiusFactor is not part of this list. A RadiusFactor change alone
-			// does not make the pie appearance serialize.
 			return (ShouldSerializeBreakAllSlices() 
 				|| ShouldSerializeBreakAlternatingSlices()
 				|| ShouldSerializeBreakDistancePercentage()
@@ -673,6 +670,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 				|| ShouldSerializeOthersCategoryPercent()
 				|| ShouldSerializeOthersCategoryText()
 				|| ShouldSerializePieThickness()
+				|| ShouldSerializeRadiusFactor()
 				|| ShouldSerializeStartAngle()
 				|| ShouldSerializeChartText());
 		}
