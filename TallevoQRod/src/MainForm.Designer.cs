@@ -89,7 +89,7 @@ namespace Tallevo.QRod
 			this.txtUnitEfficiency = new System.Windows.Forms.TextBox();
 			this.label71 = new System.Windows.Forms.Label();
 			this.lblFluidSG = new System.Windows.Forms.Label();
-			this.rtbReplacelbl43 = new System.Windows.Forms.RichTextBox();
+			this.rtbFluidSGReference = new System.Windows.Forms.RichTextBox();
 			this.txtFluidSG = new System.Windows.Forms.TextBox();
 			this.label73 = new System.Windows.Forms.Label();
 			this.lblSinkerBarWeight = new System.Windows.Forms.Label();
@@ -781,18 +781,18 @@ namespace Tallevo.QRod
 			this.lblFluidSG.Size = new System.Drawing.Size(110, 16);
 			resources.ApplyResources(this.lblFluidSG, "lblFluidSG");
 			// 
-			// rtbReplacelbl43
+			// rtbFluidSGReference
 			// 
-			this.rtbReplacelbl43.BackColor = System.Drawing.SystemColors.Control;
-			this.rtbReplacelbl43.BorderStyle = System.Windows.Forms.BorderStyle.None;
-			this.rtbReplacelbl43.Location = new System.Drawing.Point(350, 163);
-			this.rtbReplacelbl43.Multiline = false;
-			this.rtbReplacelbl43.Name = "rtbReplacelbl43";
-			this.rtbReplacelbl43.ReadOnly = true;
-			this.rtbReplacelbl43.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
-			this.rtbReplacelbl43.Size = new System.Drawing.Size(62, 22);
-			this.rtbReplacelbl43.TabStop = false;
-			resources.ApplyResources(this.rtbReplacelbl43, "rtbReplacelbl43");
+			this.rtbFluidSGReference.BackColor = System.Drawing.SystemColors.Control;
+			this.rtbFluidSGReference.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.rtbFluidSGReference.Location = new System.Drawing.Point(350, 163);
+			this.rtbFluidSGReference.Multiline = false;
+			this.rtbFluidSGReference.Name = "rtbFluidSGReference";
+			this.rtbFluidSGReference.ReadOnly = true;
+			this.rtbFluidSGReference.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.None;
+			this.rtbFluidSGReference.Size = new System.Drawing.Size(62, 22);
+			this.rtbFluidSGReference.TabStop = false;
+			resources.ApplyResources(this.rtbFluidSGReference, "rtbFluidSGReference");
 			// 
 			// txtFluidSG
 			// 
@@ -1355,7 +1355,7 @@ namespace Tallevo.QRod
 			this.Controls.Add(this.txtUnitEfficiency);
 			this.Controls.Add(this.label71);
 			this.Controls.Add(this.lblFluidSG);
-			this.Controls.Add(this.rtbReplacelbl43);
+			this.Controls.Add(this.rtbFluidSGReference);
 			this.Controls.Add(this.txtFluidSG);
 			this.Controls.Add(this.label73);
 			this.Controls.Add(this.lblSinkerBarWeight);

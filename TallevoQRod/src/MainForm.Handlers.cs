@@ -264,8 +264,7 @@ namespace Tallevo.QRod
 		
 		private void AssignInputs()
 		{
-			string strTitle=  txtTitle.Text;
-			_inputs.Title = strTitle;
+			_inputs.Title = txtTitle.Text;
 			_inputs.AnchoredTubing= chkAnchoredTubing.Checked;
 			_inputs.Depth= Double.Parse(cmbPumpDepth.Text);
 			_inputs.FiberglassPercent= Double.Parse(cmbFglassPercent.Text);
@@ -360,9 +359,8 @@ namespace Tallevo.QRod
 		private static void InitializeComboBox(double[] daDataSource, ComboBox cmbBox, string strFormat)
 		{
 			cmbBox.Items.Clear();
-			foreach (double daVal in daDataSource) 
+			foreach (double dVal in daDataSource) 
 			{
-				double dVal = (double) daVal;
 				string strValue = DisplayHelper.DoubleToFormattedString(dVal, strFormat);
 				cmbBox.Items.Add(strValue);
 			}
@@ -510,12 +508,10 @@ namespace Tallevo.QRod
 			}
 
 			//round to whole number
-			double tempTVLoad = Math.Round(_outputs.TVLoad);
-			lblTVLoad.Text =  tempTVLoad.ToString("N0");
+			lblTVLoad.Text =  Math.Round(_outputs.TVLoad).ToString("N0");
 
 			//round to whole number
-			double tempBuoyWt = Math.Round(_outputs.BouyWtRod);
-			lblSVLoad.Text =  tempBuoyWt.ToString("N0");
+			lblSVLoad.Text =  Math.Round(_outputs.BouyWtRod).ToString("N0");
 			
 			if (_inputs.UnitType == UnitType.AirBal)
 			{

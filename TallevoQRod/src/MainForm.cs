@@ -161,7 +161,7 @@ namespace Tallevo.QRod
         private MenuItem mnuOpen;
         private MenuItem mnuSave;
         private PictureBox pictureBox1;
-        private RichTextBox rtbReplacelbl43;
+        private RichTextBox rtbFluidSGReference;
         private Label lblPumpDepth;
         private Label lblStrokeLen;
         private Label lblPumpDiameter;
@@ -191,7 +191,7 @@ namespace Tallevo.QRod
 			}
 		}
 
-		public MainForm(string[] strFileName)
+		public MainForm(string[] args)
 		{
 			// This must run first, because the validation setup, the advert and watermark flags
 			// and the formula box below all use controls created here.
@@ -238,22 +238,22 @@ namespace Tallevo.QRod
             // Builds the text "H2O = 1" with the 2 lowered. Each SelectedText assignment inserts
             // at the caret. The char offset set just before it applies to that insertion and stays
             // until it is reset to 0.
-            rtbReplacelbl43.Clear();
-            rtbReplacelbl43.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
-            rtbReplacelbl43.SelectedText = "H";
-            rtbReplacelbl43.SelectionCharOffset = -8;
-            rtbReplacelbl43.SelectedText = "2";
-            rtbReplacelbl43.SelectionCharOffset = 0;
-            rtbReplacelbl43.SelectedText = "O = 1";
+            rtbFluidSGReference.Clear();
+            rtbFluidSGReference.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
+            rtbFluidSGReference.SelectedText = "H";
+            rtbFluidSGReference.SelectionCharOffset = -8;
+            rtbFluidSGReference.SelectedText = "2";
+            rtbFluidSGReference.SelectionCharOffset = 0;
+            rtbFluidSGReference.SelectedText = "O = 1";
 
 			string[] versionParts = Application.ProductVersion.Split(new char[] { '.' });
 			this.Text = "Tallevo QRod " + versionParts[0] + "." + versionParts[1];
             // An empty string means no file was passed. Only the first launch argument is used and
             // any others are ignored.
             QRodOpenFromFilePath = "";
-			if(strFileName.Length != 0) //If the program is launched by clicking a .qfg file
+			if(args.Length != 0) //If the program is launched by clicking a .qrd file
 			{
-				QRodOpenFromFilePath = strFileName.GetValue(0).ToString();
+				QRodOpenFromFilePath = args[0];
 			}                        		
 		}
 
