@@ -11,16 +11,15 @@ namespace Tallevo.QRod
 		{
 			get 
 			{
-				string epath = Application.StartupPath;
-				string fPath = epath + "\\QRodTubing.xml";
+				string fPath = Application.StartupPath + "\\QRodTubing.xml";
 				if (fPath == null || fPath.Length <= 0)
 				{
 					throw new System.SystemException("QRodTubingDataFile setting not found in appSettings");
 				}
 
-				TallevoData.QRodTubing oQRod = new TallevoData.QRodTubing();
-				oQRod.ReadXml(fPath);
-				return oQRod;
+				TallevoData.QRodTubing oTubing = new TallevoData.QRodTubing();
+				oTubing.ReadXml(fPath);
+				return oTubing;
 			}
 		}
 	}

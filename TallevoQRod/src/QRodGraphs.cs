@@ -56,7 +56,7 @@ namespace Tallevo.QRod
 		private string strFoSkr;
 		private string strKr;
 		private string strKt;
-		private string strStaticStrecth;
+		private string strStaticStretch;
 		private string strOvertravel;
 		private bool   bShowCounterBalance;
 		private System.Windows.Forms.Label lblOverTravel;
@@ -88,7 +88,7 @@ namespace Tallevo.QRod
 		/// </summary>
 		public void ShowGraphs(QRodSettings settings, QRodOutputs outputs, QRodInputs inputs)
 		{			
-			SetData2(ref this.graphCards, 
+			SetDataTwoSeries(ref this.graphCards, 
 				settings.NTimeSteps, 
 				outputs.xPlot1, 
 				outputs.yPlot1,
@@ -114,7 +114,7 @@ namespace Tallevo.QRod
 				for (int i = 0; i< settings.NTimeSteps+1; i++)
 				{
 					yscaledPlot4[i] = 
-						(float)outputs.yPlot4[i]/1000;
+						outputs.yPlot4[i]/1000;
 				}
 				SetData(ref this.graphTorque, 
 					settings.NTimeSteps, 
@@ -197,7 +197,7 @@ namespace Tallevo.QRod
 			value = (outputs.PeakTorq / 1000); // kin-lbs
 			this.lblPeakTorque.Text = value.ToString("N0");
 
-			// Hide CB mmoment & effectiveness if its QRod
+			// Hide CB moment & effectiveness if its AirBal
 			this.lblCBE.Visible = !(inputs.UnitType == UnitType.AirBal);
 			this.lblCBM.Visible = !(inputs.UnitType == UnitType.AirBal);
 			value = Math.Round(outputs.CounterBalanceMoment/1000, 0); // k-in-lb
@@ -220,11 +220,11 @@ namespace Tallevo.QRod
 			}
 			
 			// Static stretch
-			value = (double) (Math.Round(outputs.FluidLoad) / outputs.Kr);
-			this.strStaticStrecth = value.ToString("N1");
+			value = Math.Round(outputs.FluidLoad) / outputs.Kr;
+			this.strStaticStretch = value.ToString("N1");
 			this.lblStaticStretch.Text = string.Format(
 				QRodEngineResourceManager.GetInstance().GetString("StaticStretch"),
-				this.strStaticStrecth);
+				this.strStaticStretch);
 
 
 			// Overtravel
@@ -239,11 +239,11 @@ namespace Tallevo.QRod
 			else
 			{
 				// Inf tuning or KTool
-				ktoutF = (double)(Math.Round(outputs.FluidLoad) / outputs.KtOut);
+				ktoutF = Math.Round(outputs.FluidLoad) / outputs.KtOut;
 			}
 			// Overtravel = Fo/Ktout + PS - SL + Fo/Kr
-			value = (double) (outputs.PumpStrokeLen + ktoutF - inputs.StrokeLength + 
-				(double)(Math.Round(outputs.FluidLoad) / outputs.Kr));
+			value = outputs.PumpStrokeLen + ktoutF - inputs.StrokeLength + 
+				Math.Round(outputs.FluidLoad) / outputs.Kr;
 
 			
 			this.strOvertravel = value.ToString("N1");
@@ -256,7 +256,7 @@ namespace Tallevo.QRod
 		/// Builds a two-series scatter table. Column 0 holds the series key: 1 for the first array
 		/// pair and 2 for the second. Both pairs are thinned to every other point.
 		/// </summary>
-		private void SetData2( 
+		private void SetDataTwoSeries( 
 			ref UltraChartEx graph,
 			int numSteps,
 			float[] xdata,
@@ -283,7 +283,7 @@ namespace Tallevo.QRod
 				dataTable.Rows.Add(dataRow);
 			}
 
-			// Upstroel (bottom)
+			// Upstroke (bottom)
 			for (int i = 0; i <= numSteps/2; i++)
 			{
 				dataRow[0] = 2;
@@ -305,7 +305,7 @@ namespace Tallevo.QRod
 		}
 
 		/// <summary>
-		/// Single-series version of SetData2. It uses the same every-other-point thinning and the
+		/// Single-series version of SetDataTwoSeries. It uses the same every-other-point thinning and the
 		/// same index range.
 		/// </summary>
 		private void SetData(
@@ -346,7 +346,7 @@ namespace Tallevo.QRod
 			report.SetValue("lblKr", this.strKr);
 			report.SetValue("lblKt", this.strKt);
 			report.SetValue("lblPeakTorque", this.lblPeakTorque.Text);
-			report.SetValue("lblStaticStretch", this.strStaticStrecth);
+			report.SetValue("lblStaticStretch", this.strStaticStretch);
 			report.SetValue("lblOvertravel", this.strOvertravel);
 			
 			// Counter Balance. Hide section for full hydraulic units

@@ -99,12 +99,12 @@ namespace Tallevo.QRod
                 streamWriter.Write(this.ReportOut);
             }
 
-            ProcessStartInfo process = new ProcessStartInfo();
-            process.FileName = OutPath;
-            process.Verb = "Print";
+            ProcessStartInfo startInfo = new ProcessStartInfo();
+            startInfo.FileName = OutPath;
+            startInfo.Verb = "Print";
             // If no application is registered to print the file, Windows shows an error dialog.
-            process.ErrorDialog = true;
-            Process.Start(process);            
+            startInfo.ErrorDialog = true;
+            Process.Start(startInfo);            
         }
     }
 }
