@@ -36,7 +36,6 @@ namespace QRodEngine
         public static double[] Depths()
         {
             double[] sourceValues = new double[15];
-            double[] retVal;
 
             sourceValues[0] = 1000.0;
             sourceValues[1] = 1500.0;
@@ -54,9 +53,7 @@ namespace QRodEngine
             sourceValues[13] = 12000.0;
             sourceValues[14] = 13000.0;
 
-            retVal = sourceValues;
-
-            return retVal;
+            return sourceValues;
         }
 
         /// <summary>
@@ -66,7 +63,6 @@ namespace QRodEngine
         public static double[] TargetRates()
         {
             double[] sourceValues = new double[11];
-            double[] retVal;
 
             sourceValues[0] = 50.0;
             sourceValues[1] = 100.0;
@@ -80,9 +76,7 @@ namespace QRodEngine
             sourceValues[9] = 900.0;
             sourceValues[10] = 1000.0;
 
-            retVal = sourceValues;
-
-            return retVal;
+            return sourceValues;
         }
 
         /// <summary>
@@ -91,7 +85,6 @@ namespace QRodEngine
         public static double[] StrokeLengths()
         {
             double[] sourceValues = new double[12];
-            double[] retVal;
 
             sourceValues[0] = 48.0;
             sourceValues[1] = 54.0;
@@ -106,9 +99,7 @@ namespace QRodEngine
             sourceValues[10] = 216.0;
             sourceValues[11] = 240.0;
 
-            retVal = sourceValues;
-
-            return retVal;
+            return sourceValues;
         }
 
         /// <summary>
@@ -118,7 +109,6 @@ namespace QRodEngine
         public static double[] PumpDiameters()
         {
             double[] sourceValues = new double[13];
-            double[] retVal;
 
             sourceValues[0] = 0.875;
             sourceValues[1] = 1.0;
@@ -134,9 +124,7 @@ namespace QRodEngine
             sourceValues[11] = 3.75;
             sourceValues[12] = 4.75;
 
-            retVal = sourceValues;
-
-            return retVal;
+            return sourceValues;
         }
 
         /// <summary>
@@ -146,7 +134,6 @@ namespace QRodEngine
         public static double[] RodNumbers()
         {
             double[] sourceValues = new double[14];
-            double[] retVal;
 
             sourceValues[0] = 55.0;
             sourceValues[1] = 65.0;
@@ -163,8 +150,7 @@ namespace QRodEngine
             sourceValues[12] = 108.0;
             sourceValues[13] = 109.0;
 
-            retVal = sourceValues;
-            return retVal;
+            return sourceValues;
         }
 
         /// <summary>
@@ -174,15 +160,12 @@ namespace QRodEngine
         public static string[] RodGrades()
         {
             string[] sourceValues = new string[4];
-            string[] retVal;
 
             sourceValues[0] = "K";
             sourceValues[1] = "C";
             sourceValues[2] = "D";
             sourceValues[3] = "E";
-            retVal = sourceValues;
-
-            return retVal;
+            return sourceValues;
         }
 
         /// <summary>
@@ -192,7 +175,6 @@ namespace QRodEngine
         public static double[] FiberGlassSizes()
         {
             double[] sourceValues = new double[8];
-            double[] retVal;
 
             sourceValues[0] = 0.5;
             sourceValues[1] = 0.625;
@@ -203,8 +185,7 @@ namespace QRodEngine
             sourceValues[6] = 1.25;
             sourceValues[7] = 1.5;
 
-            retVal = sourceValues;
-            return retVal;
+            return sourceValues;
         }
 
         /// <summary>
@@ -214,7 +195,6 @@ namespace QRodEngine
         public static double[] SteelRodSizes()
         {
             double[] sourceValues = new double[9];
-            double[] retVal;
 
             sourceValues[0] = 0.75;
             sourceValues[1] = 0.875;
@@ -226,8 +206,7 @@ namespace QRodEngine
             sourceValues[7] = 1.625;
             sourceValues[8] = 1.75;
 
-            retVal = sourceValues;
-            return retVal;
+            return sourceValues;
         }
 
         /// <summary>
@@ -236,7 +215,6 @@ namespace QRodEngine
         public static double[] FiberGlassPercents()
         {
             double[] sourceValues = new double[8];
-            double[] retVal;
 
             sourceValues[0] = 30.0;
             sourceValues[1] = 40.0;
@@ -247,8 +225,7 @@ namespace QRodEngine
             sourceValues[6] = 80.0;
             sourceValues[7] = 90.0;
 
-            retVal = sourceValues;
-            return retVal;
+            return sourceValues;
         }
 
         /// <summary>
@@ -258,7 +235,6 @@ namespace QRodEngine
         public static double[] TubingSize()
         {
             double[] sourceValues = new double[5];
-            double[] retVal;
 
             sourceValues[0] = 2.375;
             sourceValues[1] = 2.875;
@@ -266,8 +242,7 @@ namespace QRodEngine
             sourceValues[3] = 4.0;
             sourceValues[4] = 4.5;
 
-            retVal = sourceValues;
-            return retVal;
+            return sourceValues;
         }
         #endregion
     }

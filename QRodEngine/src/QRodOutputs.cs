@@ -104,9 +104,7 @@ namespace QRodEngine
             oReturn.AppendFormat("Sp/S                         = {0:N3}", SPoS); oReturn.Append(delimeter);
 
 
-            String sRetval = oReturn.ToString();
-
-            return sRetval;
+            return oReturn.ToString();
         }
 
     }
