@@ -15,7 +15,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
         /// These defaults are repeated as literals in the checks below. Scroll defaults to 0 and
         /// Scale to 1.
         /// </summary>
-        System.Drawing.Color sboutline = System.Drawing.Color.Black;
+        System.Drawing.Color sbOutline = System.Drawing.Color.Black;
 		int sbWidth = 15;
 		int sbHeight = 10;
         bool sbVisible = false;

@@ -1015,14 +1015,14 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		{
 			// MemberwiseClone shares reference fields, so the label style must be replaced or the
 			// clone would edit the original's style.
-			object clone = this.MemberwiseClone();
+			AxisLabelAppearance clone = (AxisLabelAppearance)this.MemberwiseClone();
 
 			// We have to clone of the label style in this case 
 			// since we do not want the affect the one on the chart
-			(clone as AxisLabelAppearance).labelStyle = this.labelStyle.Copy();
+			clone.labelStyle = this.labelStyle.Copy();
 
 			// We need to clone the font
-			(clone as AxisLabelAppearance).labelStyle.Font = this.labelStyle.Font.Clone() as Font;
+			clone.labelStyle.Font = this.labelStyle.Font.Clone() as Font;
 
 			// The format source and the parent links are still shared with the original.
 			return clone;

@@ -23,7 +23,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
         Infragistics.UltraChart.Shared.Styles.SymbolIconSize iconSize = Shared.Styles.DefaultConstants.D_ScatterChartSymbolIconSize;
         char character = Shared.Styles.DefaultConstants.D_ScatterChartSymbol;
 		System.Drawing.Font characterFont = Shared.Styles.DefaultConstants.D_ScatterChartSymbolFont;
-		bool groupByColumn = Shared.Styles.DefaultConstants.D_ScatterChartUseGroupByColumn;
+		bool useGroupByColumn = Shared.Styles.DefaultConstants.D_ScatterChartUseGroupByColumn;
 		int groupByColumnNumber = Shared.Styles.DefaultConstants.D_ScatterChartGroupByColumn;
 		Infragistics.UltraChart.Shared.Styles.NullHandling nullHandling = Shared.Styles.DefaultConstants.D_NullHandler;
 		/// <summary>
@@ -104,7 +104,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		{
             // This returns true only when the value differs from D_NullHandler, so an unchanged
             // setting is not written out.
-            return false == ( this.nullHandling == Shared.Styles.DefaultConstants.D_NullHandler );
+            return this.nullHandling != Shared.Styles.DefaultConstants.D_NullHandler;
 		}
 
 		/// <summary>
@@ -297,7 +297,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		{
 			// This calls Equals on the current font, so it throws if CharacterFont has been set to
 			// null.
-			return false == this.characterFont.Equals( Shared.Styles.DefaultConstants.D_ScatterChartSymbolFont ) ;
+			return !this.characterFont.Equals( Shared.Styles.DefaultConstants.D_ScatterChartSymbolFont ) ;
 		}
 
 		/// <summary>
@@ -320,11 +320,11 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		{
 			get 
 			{
-				return groupByColumn;
+				return useGroupByColumn;
 			}
 			set 
 			{
-              groupByColumn = value;
+              useGroupByColumn = value;
               UpdateAll(false, true);				
 			}
 		}
@@ -338,7 +338,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		{
             // The flag is saved only when it differs from the default. GroupByColumn keeps its own
             // value whether or not this flag is set.
-            return !(groupByColumn == Shared.Styles.DefaultConstants.D_ScatterChartUseGroupByColumn);
+            return !(useGroupByColumn == Shared.Styles.DefaultConstants.D_ScatterChartUseGroupByColumn);
 		}
 
 		/// <summary>

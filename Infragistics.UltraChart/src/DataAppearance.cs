@@ -33,7 +33,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 
 		private bool useRowLabelsColumn = false;
 
-		private int rowLabelsColumn = -1;
+		private int rowLabelsColumn = DefaultConstants.D_DataRowLabelsColumn;
 
 		private bool swapRowsAndColumns = false;
 
@@ -647,7 +647,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 
 				// When the loop ends without a match, i equals Columns.Count. The flag keeps that
 				// out-of-range index from being passed on.
-				if (columnFound == true) 
+				if (columnFound) 
 				{
 					IncludeColumn(i, include);
 				}
@@ -707,7 +707,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 					}
 				}
 
-				if (columnFound == true) 
+				if (columnFound) 
 				{
 					IncludeColumn(i, include);
 				}
@@ -911,9 +911,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			if (data == null)
 				return;
 
-			// -1 means no row label column was chosen. In that case UseRowLabelsColumn is not
-			// applied either.
-			if (rowLabelsColumn != -1)
+			// The default, D_DataRowLabelsColumn, means no row label column was chosen. In that case
+			// UseRowLabelsColumn is not applied either.
+			if (rowLabelsColumn != DefaultConstants.D_DataRowLabelsColumn)
 			{
 				data.SetUseRowLabels(useRowLabelsColumn);
 				data.SetRowLabelsColumn(rowLabelsColumn);
@@ -1052,14 +1052,14 @@ namespace Infragistics.UltraChart.Resources.Appearance
 					// For "Orders.Items", dataMember is "Orders" and relationName is "Items". Any
 					// segments after the second are dropped.
 					string[] relationArray = value.Split(new char[]{'.'});
-					dataMember = relationArray.GetValue(0).ToString();
+					dataMember = relationArray[0];
 					// With no relation part, relationName is cleared.
 					if(relationArray.Length > 1 && 
-						(string)relationArray.GetValue(1) != null && 
-						(string)relationArray.GetValue(1) != string.Empty &&
-						(string)relationArray.GetValue(1) != "")
+						relationArray[1] != null && 
+						relationArray[1] != string.Empty &&
+						relationArray[1] != "")
 					{
-						relationName = relationArray.GetValue(1).ToString();
+						relationName = relationArray[1];
 					}
 					else
 						relationName = string.Empty;

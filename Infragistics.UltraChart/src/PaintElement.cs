@@ -7,7 +7,6 @@ using System.Collections;
 using System.Xml;
 using System.ComponentModel;
 using Infragistics.UltraChart.Resources.Editor;
-using DrawForeColor=Infragistics.UltraChart.Shared.Styles.FillHatchStyle;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.Shared;
 
@@ -165,7 +164,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		/// <returns></returns>
 		public override string ToString()
 		{
-			return ElementType.ToString(); ;
+			return ElementType.ToString();
 		}
 
 		/// <summary>
@@ -426,7 +425,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			}
 			set
 			{
-				_CustomBrush = value;;
+				_CustomBrush = value;
 			}
 		}
 
@@ -821,7 +820,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 				return new TextureBrush(ele.fill_image);
 			} 
 				// ok getting funky here but if the fill style is a hatch, set the brush with the hatch and unpack the gradient.no extra colors needed though.
-			else if (ele.hatch != DrawForeColor.None) {
+			else if (ele.hatch != FillHatchStyle.None) {
 				// The FillHatchStyle value is shifted down by two to land on the GDI+ HatchStyle
 				// value; anything at or below that offset clamps to HatchStyle 0 rather than going
 				// negative.
@@ -1021,7 +1020,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 							break;
 					}
 				}
-				else if (ele.hatch != DrawForeColor.None) 
+				else if (ele.hatch != FillHatchStyle.None) 
 				{
 					int style = System.Math.Max((int)ele.hatch - 2, 0);					// 2 places off between the enum and the hatchstyle.					
 					brush = new HatchBrush((HatchStyle)style, fillColor, fillStopColor);
@@ -1124,7 +1123,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			int cnt = 0;
 			if (value != null) 
 			{
-				for (int i = 0; ((i < value.Length)); i = (i + 1)) 
+				for (int i = 0; i < value.Length; i++) 
 				{
 					if (value[i] != null) 
 					{

@@ -173,9 +173,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			}
 			set 
 			{
-				// RadiusFactor is not validated. Its reset and serialize checks use the literal
-				// 90, not PieRadiusFactor, so they agree with the field default only when that
-				// constant is 90.
+				// RadiusFactor is not validated.
 				radiusFactor = value;
 				UpdateAll(false, true);
 			}
@@ -188,7 +186,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected bool ShouldSerializeRadiusFactor() 
 		{
-			return this.RadiusFactor != 90;
+			return this.RadiusFactor != DefaultConstants.PieRadiusFactor;
 		}
 		
 		/// <summary>
@@ -197,7 +195,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void ResetRadiusFactor() 
 		{
-			this.RadiusFactor = 90;
+			this.RadiusFactor = DefaultConstants.PieRadiusFactor;
 		}
 		/// <summary>
 		/// Radius factor for defining the circle of the Pie.
