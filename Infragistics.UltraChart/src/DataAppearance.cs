@@ -542,8 +542,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		/// </summary>
 		public void ResetUseMinMax()
 		{
-			// UseMinMax has no ShouldSerializeUseMinMax in this partial part, although
-			// ShouldSerialize refers to one.
 			UseMinMax = false;
 		}
 

@@ -1,5 +1,6 @@
 // Stand-in for part of Infragistics' chart library (UltraChart), which cannot be had here:
-// the appearance base classes and the neighbours of 001's appearance classes.
+// the appearance base classes and the neighbours of the appearance classes in
+// Infragistics.UltraChart/src.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -293,7 +294,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 	}
 
 	/// <summary>
-	/// The part of the data appearance that 001's DataAppearance.cs leaves out, and the bound
+	/// The part of the data appearance that src/DataAppearance.cs leaves out, and the bound
 	/// table for the chart to draw.
 	/// </summary>
 	public partial class DataAppearance

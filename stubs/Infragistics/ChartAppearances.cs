@@ -1,6 +1,7 @@
 // Stand-in for part of Infragistics' chart library (UltraChart), which cannot be had here:
-// the appearances the chart control holds besides 001's (axes, grid lines, titles, colour
-// model, tooltips). A changed setting repaints the chart.
+// the appearances the chart control holds besides those in
+// Infragistics.UltraChart/src (axes, grid lines, titles, colour model, tooltips). A changed
+// setting repaints the chart.
 using System.Drawing;
 using Infragistics.UltraChart.Shared.Styles;
 

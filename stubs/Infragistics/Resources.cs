@@ -1,5 +1,6 @@
 // Stand-in for part of Infragistics' chart library (UltraChart), which cannot be had here:
-// the localized-attribute and string-table names that 001's appearance classes use.
+// the localized-attribute and string-table names that the appearance classes in
+// Infragistics.UltraChart/src use.
 using System.ComponentModel;
 
 namespace Infragistics.Shared
